@@ -1,0 +1,17 @@
+// Stand-in for Unity's engine: only what src/ uses.
+namespace UnityEngine
+{
+    public class Object
+    {
+        public bool destroyed;
+        public static void Destroy(Object obj) => obj.destroyed = true;
+    }
+    public class GameObject : Object { public bool active = true; public string name; }
+    public class Collider { public GameObject gameObject; }
+    public class MonoBehaviour { }
+    public static class Application
+    {
+        public static string loadedLevel;
+        public static void LoadLevel(string name) => loadedLevel = name;
+    }
+}
