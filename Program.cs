@@ -17,4 +17,4 @@ foreach (var name in args)
     WriteLine(name + " loads " + (Application.loadedLevel ?? "nothing"));
 }
 
-void Show(string when) => WriteLine(when + ": monster " + (monster.destroyed ? "gone" : monster.active ? "shown" : "hidden"));
+void Show(string when) => WriteLine(when + ": monster " + (!monster ? "gone" : monster.active ? "shown" : "hidden"));

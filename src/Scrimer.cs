@@ -9,10 +9,10 @@ public class Scrimer : MonoBehaviour
         monstr.active =false;
     }
     public void OnTriggerEnter(Collider other) {
-        monstr.active = true;
+        if (monstr) monstr.active = true;
     }
     public void OnTriggerExit(Collider other) {
-        monstr.active =false;
+        if (monstr) monstr.active =false;
         // Destroyed on first exit, so the monster appears only once.
         Object.Destroy(monstr);
     }
