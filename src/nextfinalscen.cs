@@ -10,10 +10,10 @@ public class nextfinalscen : MonoBehaviour
 	public string theLevel;
 	
 	// Trigger event when something enters
-	public void OnTriggerEnter(Collider myTrigger){
+	public void OnTriggerEnter(Collider other){
 		
 		// If its the player then load the next level
-		if (myTrigger.gameObject.name == "player")
+		if (other.gameObject.name == "player")
 			Application.LoadLevel("finalscena");
 		
 	}
